@@ -1,0 +1,7 @@
+using System.Windows;
+
+namespace WpfChartExample;
+
+public partial class App
+{
+}
